@@ -620,17 +620,10 @@ namespace Multimedia_Calculator
             if(checkBox7.Checked)
                 Mycalc.Precision = 6;
 
-            if(checkBox1.Checked)
-                Mycalc.Add = true;
-            
-            if(checkBox2.Checked)
-                Mycalc.Minus = true;
-            
-            if(checkBox3.Checked)
-                Mycalc.Times = true;
-            
-            if(checkBox4.Checked)
-                Mycalc.Divide = true;
+            Mycalc.Add = checkBox1.Checked;
+            Mycalc.Minus = checkBox2.Checked;
+            Mycalc.Times = checkBox3.Checked;
+            Mycalc.Divide = checkBox4.Checked;
 
             checkBox1.Visible = false;
             checkBox2.Visible = false;
@@ -724,9 +717,8 @@ namespace Multimedia_Calculator
         /// </summary>
         private void number_button_click(string tempstring)
         {
-            // A nonzero answer means a result is on screen, so any new key press starts a fresh
-            // sum.
-            if(Mycalc.answer != 0)
+            // A result on screen means any new key press starts a fresh sum.
+            if(Mycalc.answerstring != "")
                 clear_numbers();
 
             // The limit covers the whole display text, including the operator and the first
@@ -773,8 +765,7 @@ namespace Multimedia_Calculator
         }
 
         /// <summary>
-        /// Returns to the state for entering the first number. An answer of 0 means no result is
-        /// shown.
+        /// Returns to the state for entering the first number, with no result shown.
         /// </summary>
         private void clear_numbers()
         {
@@ -854,7 +845,7 @@ namespace Multimedia_Calculator
         private void butadd_Click(object sender, System.EventArgs e)
         {
             //Do the add function.
-            if(Mycalc.answer != 0)
+            if(Mycalc.answerstring != "")
             {
                 clear_numbers();
                 return; 
@@ -877,7 +868,7 @@ namespace Multimedia_Calculator
         private void butminus_Click(object sender, System.EventArgs e)
         {
              //Do the minus function.
-            if(Mycalc.answer != 0)
+            if(Mycalc.answerstring != "")
                 clear_numbers();
 
             // After clear_numbers the first number is empty, so this press records no operator.
@@ -896,7 +887,7 @@ namespace Multimedia_Calculator
         private void buttimes_Click(object sender, System.EventArgs e)
         {
             //Do the times function.
-            if(Mycalc.answer != 0)
+            if(Mycalc.answerstring != "")
                 clear_numbers();
 
             if(Mycalc.topstring != "")
@@ -914,7 +905,7 @@ namespace Multimedia_Calculator
         private void butdivide_Click(object sender, System.EventArgs e)
         {
             //Do the divide function.
-            if(Mycalc.answer != 0)
+            if(Mycalc.answerstring != "")
                 clear_numbers();
 
             if(Mycalc.topstring != "")
@@ -1033,10 +1024,6 @@ namespace Multimedia_Calculator
                             remover = (int)(Mycalc.topnumber % Mycalc.bottomnumber);
                             Mycalc.answer = (int)(Mycalc.answer);
                             Mycalc.answerstring = "=" + Convert.ToString(Mycalc.answer) + "r" + Convert.ToString(remover);
-                            // The text is already built here. This only keeps answer nonzero when
-                            // the quotient is 0, so the next key press still clears. Precision is
-                            // 0, so the rounding branches below are skipped.
-                            Mycalc.answer += 1f;
                         }
 
                         if(Mycalc.Precision == 2)
@@ -1095,8 +1082,6 @@ namespace Multimedia_Calculator
             Cancel.Visible=false;
             Backbut.Visible=false;
             checkBox1.Visible = true;
-            // Boxes are only ticked here, never cleared, so any tick left from the last visit
-            // stays.
             if(Mycalc.Add)
                 checkBox1.Checked = true;
             
