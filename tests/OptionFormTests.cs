@@ -197,7 +197,7 @@ namespace Multimedia_Calculator.Tests
 		[Fact]
 		public void UseSoundsPlaysTheKeyPresses()
 		{
-			foreach(string file in Directory.GetFiles("/tmp", "multimedia-calculator-sounds.raw*"))
+			foreach(string file in SoundFiles())
 				File.Delete(file);
 			Get<CheckBox>("checkBox8").Checked = true;
 			Get<Button>("Continue_Button").PerformClick();
@@ -206,11 +206,16 @@ namespace Multimedia_Calculator.Tests
 			WaitForSounds(2);
 		}
 
+		static string[] SoundFiles()
+		{
+			return Directory.GetFiles("/tmp", "multimedia-calculator-sounds.raw*");
+		}
+
 		static void WaitForSounds(int count)
 		{
-			for(int wait = 0; wait < 100 && Directory.GetFiles("/tmp", "multimedia-calculator-sounds.raw*").Length < count; wait++)
+			for(int wait = 0; wait < 100 && SoundFiles().Length < count; wait++)
 				Thread.Sleep(100);
-			Assert.Equal(count, Directory.GetFiles("/tmp", "multimedia-calculator-sounds.raw*").Length);
+			Assert.Equal(count, SoundFiles().Length);
 		}
 	}
 }
