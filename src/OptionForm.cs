@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Media;
 
@@ -726,6 +727,10 @@ namespace Multimedia_Calculator
             if(answer.Text.Length >= 21)
                 return;
 
+            // A number takes one decimal point, so a second one is ignored.
+            if(tempstring == "." && (Mycalc.operation == 0 ? Mycalc.topstring : Mycalc.botstring).Contains("."))
+                return;
+
              if(Mycalc.operation == 0)
             {
                 Mycalc.topstring = Mycalc.topstring + tempstring;
@@ -964,10 +969,11 @@ namespace Multimedia_Calculator
             // Nothing happens until both numbers have been entered.
             if(Mycalc.topstring != "" && Mycalc.botstring != "")
             {
-                // Text that does not parse under the current culture counts as 0.
+                // The keypad always types "." as the decimal point, whatever the culture. Text that
+                // does not parse counts as 0.
                 try
                 {
-                    Mycalc.topnumber = Convert.ToSingle(Mycalc.topstring);
+                    Mycalc.topnumber = Convert.ToSingle(Mycalc.topstring, CultureInfo.InvariantCulture);
                 }
                 catch(System.ArgumentNullException)
                 {
@@ -980,7 +986,7 @@ namespace Multimedia_Calculator
 
                 try
                 {
-                    Mycalc.bottomnumber = Convert.ToSingle(Mycalc.botstring);
+                    Mycalc.bottomnumber = Convert.ToSingle(Mycalc.botstring, CultureInfo.InvariantCulture);
                 }
                 catch(System.ArgumentNullException)
                 {
@@ -1016,13 +1022,14 @@ namespace Multimedia_Calculator
                         // Float division by zero gives infinity or NaN rather than throwing.
                         Mycalc.answer = Mycalc.topnumber / Mycalc.bottomnumber;
                         int remover;
-                        if(Mycalc.Precision == 0)
+                        // Dividing by zero leaves the infinity or NaN to be shown as it is.
+                        if(Mycalc.Precision == 0 && Mycalc.bottomnumber != 0)
                         {
                             // For example, 7 / 2 gives a quotient of 3.5 and 7 % 2 = 1, so the
                             // display shows "=3r1". A fractional remainder is truncated: 7.5 % 2 =
                             // 1.5 becomes 1.
                             remover = (int)(Mycalc.topnumber % Mycalc.bottomnumber);
-                            Mycalc.answer = (int)(Mycalc.answer);
+                            Mycalc.answer = (float)Math.Truncate(Mycalc.answer);
                             Mycalc.answerstring = "=" + Convert.ToString(Mycalc.answer) + "r" + Convert.ToString(remover);
                         }
 
@@ -1041,8 +1048,8 @@ namespace Multimedia_Calculator
                             Mycalc.answer = Mycalc.answer / 1000000;
                         }
 
-                        // Remainder mode has already set the text, so this covers only the rounded
-                        // modes.
+                        // Remainder mode has already set the text, so this covers the rounded modes
+                        // and division by zero.
                         if(Mycalc.answerstring == "")
                             Mycalc.answerstring = "=" + Convert.ToString(Mycalc.answer);
                         break;

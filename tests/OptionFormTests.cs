@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -110,6 +111,9 @@ namespace Multimedia_Calculator.Tests
 			Assert.Equal("0.5", Display);
 			Type("+1234567890123456789");
 			Assert.Equal("0.5+12345678901234567", Display);
+			// A second decimal point in a number is ignored.
+			Type("E1..5+.2.");
+			Assert.Equal("1.5+0.2", Display);
 		}
 
 		[Fact]
@@ -130,12 +134,26 @@ namespace Multimedia_Calculator.Tests
 			// Equals with no second number does nothing.
 			Type("E5+=");
 			Assert.Equal("5+", Display);
+			// The keypad's point stays the decimal point where the culture uses a comma.
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				Type("E1.5+1=");
+				Assert.Equal("1.5+1=2,5", Display);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 		}
 
 		[Theory]
 		[InlineData("45", "7/2=3r1")]
 		[InlineData("46", "10/3=3.33")]
 		[InlineData("47", "10/3=3.333333")]
+		[InlineData("45", "7/0.=Infinity")]
+		[InlineData("45", "3000000000/1=3E+09r0")]
 		public void DividesInEachAccuracy(string ticked, string expected)
 		{
 			Start(ticked);
