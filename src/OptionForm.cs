@@ -608,7 +608,6 @@ namespace Multimedia_Calculator
         /// </summary>
         private void Continue_Button_Clicked(object sender, System.EventArgs e)
         {
-            OptionForm show1 = new OptionForm();
             // If no accuracy box is ticked, Precision stays 0 and division shows remainders. The
             // CheckedChanged handlers keep at most one of the three ticked.
             Mycalc.Precision = 0;
