@@ -514,7 +514,7 @@ namespace Multimedia_Calculator
 			this.Backbut.Text = "&Back <-";
 			this.Backbut.UseVisualStyleBackColor = true;
 			this.Backbut.Visible = false;
-			this.Backbut.Click += new System.EventHandler(this.button1_Click);
+			this.Backbut.Click += new System.EventHandler(this.Backbut_Click);
 			// 
 			// label3
 			// 
@@ -1065,7 +1065,7 @@ namespace Multimedia_Calculator
         /// Back button: hides the keypad and restores the options view from the values saved in
         /// Mycalc.
         /// </summary>
-        private void button1_Click(object sender, System.EventArgs e)
+        private void Backbut_Click(object sender, System.EventArgs e)
         {
             answer.Visible=false;
             equals.Visible=false;
