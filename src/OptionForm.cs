@@ -715,7 +715,7 @@ namespace Multimedia_Calculator
         /// Appends one digit or "." to the first number until an operator is chosen, and to the
         /// second number after that.
         /// </summary>
-        private void number_button_click(string tempstring)
+        private void number_button_click(string key)
         {
             // A result on screen means any new key press starts a fresh sum.
             if(Mycalc.answerstring != "")
@@ -727,12 +727,12 @@ namespace Multimedia_Calculator
                 return;
 
             // A number takes one decimal point, so a second one is ignored.
-            if(tempstring == "." && (Mycalc.operation == 0 ? Mycalc.topstring : Mycalc.botstring).Contains("."))
+            if(key == "." && (Mycalc.operation == 0 ? Mycalc.topstring : Mycalc.botstring).Contains("."))
                 return;
 
              if(Mycalc.operation == 0)
             {
-                Mycalc.topstring = Mycalc.topstring + tempstring;
+                Mycalc.topstring = Mycalc.topstring + key;
                 // A leading "0" is dropped, so pressing 0 then 5 stores "5" rather than "05".
                 if(Mycalc.topstring == "0")
                     Mycalc.topstring = "";
@@ -743,7 +743,7 @@ namespace Multimedia_Calculator
             }
             else
             {
-                Mycalc.botstring = Mycalc.botstring + tempstring;
+                Mycalc.botstring = Mycalc.botstring + key;
                 if(Mycalc.botstring == "0")
                     Mycalc.botstring = "";
                 
@@ -1020,16 +1020,16 @@ namespace Multimedia_Calculator
                     case 4:
                         // Float division by zero gives infinity or NaN rather than throwing.
                         Mycalc.answer = Mycalc.topnumber / Mycalc.bottomnumber;
-                        int remover;
+                        int remainder;
                         // Dividing by zero leaves the infinity or NaN to be shown as it is.
                         if(Mycalc.Precision == 0 && Mycalc.bottomnumber != 0)
                         {
                             // For example, 7 / 2 gives a quotient of 3.5 and 7 % 2 = 1, so the
                             // display shows "=3r1". A fractional remainder is truncated: 7.5 % 2 =
                             // 1.5 becomes 1.
-                            remover = (int)(Mycalc.topnumber % Mycalc.bottomnumber);
+                            remainder = (int)(Mycalc.topnumber % Mycalc.bottomnumber);
                             Mycalc.answer = (float)Math.Truncate(Mycalc.answer);
-                            Mycalc.answerstring = "=" + Convert.ToString(Mycalc.answer) + "r" + Convert.ToString(remover);
+                            Mycalc.answerstring = "=" + Convert.ToString(Mycalc.answer) + "r" + Convert.ToString(remainder);
                         }
 
                         if(Mycalc.Precision == 2)
