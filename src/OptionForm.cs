@@ -1037,13 +1037,13 @@ namespace Multimedia_Calculator
                             // For example, 10 / 3 = 3.3333 becomes 333.33, which rounds to 333 and
                             // then gives 3.33. Math.Round rounds halves to even by default, so
                             // 0.125 becomes 0.12.
-                            Mycalc.answer = (float)(Math.Round((double)(Mycalc.answer * 100)));
+                            Mycalc.answer = (float)Math.Round(Mycalc.answer * 100);
                             Mycalc.answer = Mycalc.answer / 100;
                         }
 
                         if(Mycalc.Precision == 6)
                         {
-                            Mycalc.answer = (float)(Math.Round((double)(Mycalc.answer * 1000000)));
+                            Mycalc.answer = (float)Math.Round(Mycalc.answer * 1000000);
                             Mycalc.answer = Mycalc.answer / 1000000;
                         }
 
